@@ -774,6 +774,12 @@ namespace ABAPEDITORSCRIPTINGLib
         [System.Runtime.InteropServices.DispIdAttribute(113)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         public virtual extern void ExecuteCommand(ushort nCommandID);    
+
+        /// <summary>
+        /// The runtime routes adding and removing a handler to the event provider named by the
+        /// ComEventInterface attribute of _IControlScriptingEvents_Event.
+        /// </summary>
+        public virtual extern event _IControlScriptingEvents_ChangeEventHandler Change;
     }
 }
 

@@ -561,5 +561,49 @@ namespace ABAPEDITORSCRIPTINGLib
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         void ExecuteCommand(ushort nCommandID);
     }
+
+    /// <summary>
+    /// The coclass interface that callers hold; new on it creates GuiCtrlAbapEditorClass.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("D760F624-A9CF-4E14-A5A2-4733A7457619")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GuiCtrlAbapEditorClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface GuiCtrlAbapEditor : IAbapEditorControlScripting, _IControlScriptingEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The source interface of the control's events. Its GUID is the one that
+    /// _IControlScriptingEvents_EventProvider.Init builds from bytes; the two must stay equal.
+    /// </summary>
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("47E25485-91AF-4624-A404-C78E20995A27")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface _IControlScriptingEvents
+    {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        void Change([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object a);
+    }
+
+    public delegate void _IControlScriptingEvents_ChangeEventHandler(object a);
+
+    /// <summary>
+    /// The runtime reads ComEventInterface to find the provider that turns Change subscriptions
+    /// into connection point advises.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IControlScriptingEvents), typeof(_IControlScriptingEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _IControlScriptingEvents_Event
+    {
+        event _IControlScriptingEvents_ChangeEventHandler Change;
+    }
+
+    public enum eWBCaseCorrection
+    {
+        None = 0,
+        UpperCase = 1,
+        LowerCase = 2,
+    }
 }
 #pragma warning restore CS1591
