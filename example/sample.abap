@@ -1,0 +1,3 @@
+report zgreeting.
+DATA greeting TYPE string VALUE 'Hello'.
+WRITE greeting.
