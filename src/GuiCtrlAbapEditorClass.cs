@@ -779,6 +779,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// The runtime routes adding and removing a handler to the event provider named by the
         /// ComEventInterface attribute of _IControlScriptingEvents_Event.
         /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event _IControlScriptingEvents_ChangeEventHandler Change;
     }
 }

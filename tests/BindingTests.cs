@@ -17,6 +17,12 @@ namespace ABAPEDITORSCRIPTINGLib.Tests
                 Xunit.Assert.Equal(map.InterfaceMethods[index].Name, map.TargetMethods[index].Name);
                 Xunit.Assert.Equal(DispId(map.InterfaceMethods[index]), DispId(map.TargetMethods[index]));
             }
+            System.Reflection.MethodInfo[] declared = typeof(GuiCtrlAbapEditorClass).GetMethods(System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+            Xunit.Assert.Equal(141, declared.Length);
+            foreach (System.Reflection.MethodInfo method in declared)
+            {
+                Xunit.Assert.True(((method.GetMethodImplementationFlags() & System.Reflection.MethodImplAttributes.InternalCall) != 0), method.Name);
+            }
             System.Runtime.InteropServices.CoClassAttribute coClass = (System.Runtime.InteropServices.CoClassAttribute)(System.Attribute.GetCustomAttribute(typeof(GuiCtrlAbapEditor), typeof(System.Runtime.InteropServices.CoClassAttribute)));
             Xunit.Assert.Equal(typeof(GuiCtrlAbapEditorClass), coClass.CoClass);
             System.Runtime.InteropServices.ComEventInterfaceAttribute events = (System.Runtime.InteropServices.ComEventInterfaceAttribute)(System.Attribute.GetCustomAttribute(typeof(_IControlScriptingEvents_Event), typeof(System.Runtime.InteropServices.ComEventInterfaceAttribute)));
