@@ -69,7 +69,7 @@ namespace ABAPEDITORSCRIPTINGLib
 
         private readonly _IControlScriptingEvents_Event events;
         // The connection point as a COM object: its vtable pointer, then its eight slots.
-        private readonly System.IntPtr connectionPoint;
+        private System.IntPtr connectionPoint;
         private readonly System.Delegate[] slots;
         private readonly System.Collections.Generic.Dictionary<int, System.IntPtr> sinks = new System.Collections.Generic.Dictionary<int, System.IntPtr>();
         private int references;
@@ -119,6 +119,7 @@ namespace ABAPEDITORSCRIPTINGLib
             if ((this.references == 0))
             {
                 System.Runtime.InteropServices.Marshal.FreeHGlobal(this.connectionPoint);
+                this.connectionPoint = System.IntPtr.Zero;
             }
         }
 
@@ -194,9 +195,12 @@ namespace ABAPEDITORSCRIPTINGLib
             get { return this.clipboard.FirstOrDefault() ?? ""; }
         }
 
+        // The offset of a 1-based line and column; a line past either end of the text is kept
+        // within it, as a column is kept within its line.
         private int Offset(int line, int column)
         {
             string[] lines = this.Lines;
+            line = System.Math.Max(1, System.Math.Min(line, lines.Length));
             int offset = 0;
             for (int index = 0; (index < (line - 1)); index = (index + 1))
             {

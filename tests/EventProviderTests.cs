@@ -46,6 +46,8 @@ namespace ABAPEDITORSCRIPTINGLib.Tests
             Xunit.Assert.Equal(2, editor.AdvisedSinks);
             editor.Dispose();
             Xunit.Assert.Equal(0, editor.AdvisedSinks);
+            editor.Dispose();
+            Xunit.Assert.Equal(0, editor.AdvisedSinks);
         }
 
         [Xunit.Fact]
