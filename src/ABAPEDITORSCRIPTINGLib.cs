@@ -55,12 +55,10 @@ namespace ABAPEDITORSCRIPTINGLib {
         ///イベント プロバイダーを初期化します。
         ///</summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // Interface ID of the event interface whose connection point is requested from the
             // container.
             System.Guid g = new System.Guid(new byte[] { 133, 84, 226, 71, 175, 145, 36, 70, 164, 4, 199, 142, 32, 153, 90, 39 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -78,11 +76,9 @@ namespace ABAPEDITORSCRIPTINGLib {
                     this.Init();
                 }
                 _IControlScriptingEvents_SinkHelper sinkHelper = new _IControlScriptingEvents_SinkHelper();
-                int cookie = 0;
                 // Advise hands the control a new sink per subscription, and the returned cookie is
                 // the only key Unadvise accepts, so it must be stored on that helper.
-                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_ChangeDelegate = ((_IControlScriptingEvents_ChangeEventHandler)(System.Delegate.Combine(sinkHelper.m_ChangeDelegate, handler)));
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
