@@ -3,23 +3,23 @@
 namespace ABAPEDITORSCRIPTINGLib
 {
     /// <summary>
-    /// Interface flags 4160 are TypeLibTypeFlags FDual (64) plus FDispatchable (4096). With no
+    /// The interface is flagged FDual and FDispatchable in the type library. With no
     /// InterfaceType attribute, a ComImport interface is bound as dual. Early-bound calls therefore
     /// go through the vtable in declaration order, not by DispId. Inserting, removing or reordering
     /// members shifts every later slot and makes calls land on the wrong native method. Keep the
     /// order exactly as the type library declares it.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     [System.Runtime.InteropServices.GuidAttribute("D760F624-A9CF-4E14-A5A2-4733A7457619")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IAbapEditorControlScripting
     {
         /// <summary>
-        /// TypeLibFunc 64 is FHidden: the member is hidden from browsers, but it still occupies its
+        /// FHidden hides the member from browsers, but it still occupies its
         /// vtable slot. Do not drop hidden members to tidy the interface.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(31199)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void Notify([System.Runtime.InteropServices.InAttribute()] int Type, [System.Runtime.InteropServices.InAttribute()] int Param);
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// scalar or nothing. The callee decides how to read it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(31198)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void NotifyControlEvent([System.Runtime.InteropServices.InAttribute()] int idEvent, [System.Runtime.InteropServices.InAttribute()] bool isShellEvent, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object arrayParams);
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// or marshalling fails before the call.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(31197)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void NotifyContainerSink([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pSink);
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// innerObject travels as a BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(31194)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object DumpState([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string innerObject);
 
@@ -52,12 +52,12 @@ namespace ABAPEDITORSCRIPTINGLib
         /// before calling.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(31193)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string HitTest([System.Runtime.InteropServices.InAttribute()] int xScreen, [System.Runtime.InteropServices.InAttribute()] int yScreen);
 
         [System.Runtime.InteropServices.DispIdAttribute(31192)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object GetRect([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string innerObject);
 
@@ -134,7 +134,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// here, while most line and column setters below take uint.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(514)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SetSelectedAutoComplete([System.Runtime.InteropServices.InAttribute()] int Index);
 
         [System.Runtime.InteropServices.DispIdAttribute(515)]
@@ -230,7 +230,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// SetSelectionPosInLine which takes line first.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(19)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         uint GetVisibleLineFromReal([System.Runtime.InteropServices.InAttribute()] uint nCol, [System.Runtime.InteropServices.InAttribute()] uint nRealLine);
 
         [System.Runtime.InteropServices.DispIdAttribute(21)]
@@ -279,18 +279,18 @@ namespace ABAPEDITORSCRIPTINGLib
         /// buffer changed.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(33)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         bool LoadFromFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
 
         [System.Runtime.InteropServices.DispIdAttribute(35)]
         void SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string File);
 
         [System.Runtime.InteropServices.DispIdAttribute(36)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SaveToBackendMock();
 
         [System.Runtime.InteropServices.DispIdAttribute(37)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SaveBackendToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// nStart and nEnd are uint.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(38)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object ReadBytesFromMockStream([System.Runtime.InteropServices.InAttribute()] uint nStart, [System.Runtime.InteropServices.InAttribute()] uint nEnd);
 
@@ -326,7 +326,7 @@ namespace ABAPEDITORSCRIPTINGLib
         string GetHTMLClipboardContents();
 
         [System.Runtime.InteropServices.DispIdAttribute(46)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void InsertTextToClipboard([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrText);
 
         /// <summary>
@@ -358,7 +358,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// Hidden member taking a target line and column as uint.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(54)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void DragAndDropSelectedText([System.Runtime.InteropServices.InAttribute()] uint nLine, [System.Runtime.InteropServices.InAttribute()] uint nColumn);
 
         [System.Runtime.InteropServices.DispIdAttribute(55)]
@@ -377,7 +377,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// nChar is passed as uint, not char. Widen a .NET char explicitly before calling.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(59)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void MockCharPress([System.Runtime.InteropServices.InAttribute()] uint nChar);
 
         [System.Runtime.InteropServices.DispIdAttribute(61)]
@@ -490,7 +490,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// Get...FromArea paired with its matching Get...StartLineFromIndex.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(96)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int GetStructureFromArea([System.Runtime.InteropServices.InAttribute()] uint nLine);
 
         /// <summary>
@@ -498,23 +498,23 @@ namespace ABAPEDITORSCRIPTINGLib
         /// GetStartLineFromIndex.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(97)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int GetIncompleteStructureFromArea([System.Runtime.InteropServices.InAttribute()] uint nLine);
 
         [System.Runtime.InteropServices.DispIdAttribute(98)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int GetStartLineFromIndex([System.Runtime.InteropServices.InAttribute()] int nStructIndex);
 
         [System.Runtime.InteropServices.DispIdAttribute(99)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         int GetIncompleteStartLineFromIndex([System.Runtime.InteropServices.InAttribute()] int nStructIndex);
 
         [System.Runtime.InteropServices.DispIdAttribute(100)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void ForceStructuringSingleThread();
 
         [System.Runtime.InteropServices.DispIdAttribute(101)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SetCaseCorrectionFromFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFile);
 
         /// <summary>
@@ -522,35 +522,35 @@ namespace ABAPEDITORSCRIPTINGLib
         /// control's enum.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(102)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SetCaseCorrection([System.Runtime.InteropServices.InAttribute()] eWBCaseCorrection eCase);
 
         [System.Runtime.InteropServices.DispIdAttribute(103)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         eWBCaseCorrection GetCaseCorrection();
 
         [System.Runtime.InteropServices.DispIdAttribute(104)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         uint GetOperandCase();
 
         [System.Runtime.InteropServices.DispIdAttribute(105)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SetOperandCase([System.Runtime.InteropServices.InAttribute()] uint nOperand);
 
         [System.Runtime.InteropServices.DispIdAttribute(106)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         uint GetAutoHideDelay();
 
         [System.Runtime.InteropServices.DispIdAttribute(107)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SetAutoHideDelay([System.Runtime.InteropServices.InAttribute()] uint nDelay);
 
         [System.Runtime.InteropServices.DispIdAttribute(108)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         bool GetUseSimpleAutocomp();
 
         [System.Runtime.InteropServices.DispIdAttribute(109)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SetUseSimpleAutocomp([System.Runtime.InteropServices.InAttribute()] bool UseSimple);
 
         /// <summary>
@@ -558,7 +558,7 @@ namespace ABAPEDITORSCRIPTINGLib
         /// InAttribute, but a by-value ushort is passed in only either way.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(113)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void ExecuteCommand(ushort nCommandID);
     }
 
